@@ -1,0 +1,59 @@
+using System;
+using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces;
+
+namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
+{
+    /// <summary>
+    /// Chosen as the sub-map when a map named "IOChannel" is initialized with the device type
+    /// "2672".
+    /// </summary>
+    [InventoryMap(Name = "IOChannel", Type = "2672")]
+    public class Tmp2672_IOChannel : AbstractInventoryMap
+    {
+        /// <summary>
+        /// Arguments are (address, dataModelPath). Most entries map a path to an identical address;
+        /// the channel type and IOCNET address differ between the two.
+        /// </summary>
+        protected override void Initialize()
+        {
+            Add("IOCNET_ADDRESS", "IOCNET/IOCNET_ADDRESS");
+            Add("CHANNEL_NUMBER", "CHANNEL_NUMBER");
+            Add("INTERNAL_LOAD", "INTERNAL_LOAD");
+            Add("HARDWARE/CHANNELTYPE/NAME", "CHANNELTYPE/NAME");
+            Add("HARDWARE/TRANSCEIVER_FTCAN/MAX_BAUDRATE", "HARDWARE/TRANSCEIVER_FTCAN/MAX_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_FTCAN/MAX_VOLTAGE", "HARDWARE/TRANSCEIVER_FTCAN/MAX_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_FTCAN/MIN_BAUDRATE", "HARDWARE/TRANSCEIVER_FTCAN/MIN_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_FTCAN/MIN_VOLTAGE", "HARDWARE/TRANSCEIVER_FTCAN/MIN_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_FTCAN/TRANSCEIVER_IC", "HARDWARE/TRANSCEIVER_FTCAN/TRANSCEIVER_IC");
+            Add("HARDWARE/TRANSCEIVER_FTCAN/TYPE_INFO", "HARDWARE/TRANSCEIVER_FTCAN/TYPE_INFO");
+            Add("HARDWARE/TRANSCEIVER_HSCAN/MAX_BAUDRATE", "HARDWARE/TRANSCEIVER_HSCAN/MAX_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_HSCAN/MAX_VOLTAGE", "HARDWARE/TRANSCEIVER_HSCAN/MAX_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_HSCAN/MIN_BAUDRATE", "HARDWARE/TRANSCEIVER_HSCAN/MIN_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_HSCAN/MIN_VOLTAGE", "HARDWARE/TRANSCEIVER_HSCAN/MIN_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_HSCAN/TRANSCEIVER_IC", "HARDWARE/TRANSCEIVER_HSCAN/TRANSCEIVER_IC");
+            Add("HARDWARE/TRANSCEIVER_HSCAN/TYPE_INFO", "HARDWARE/TRANSCEIVER_HSCAN/TYPE_INFO");
+            Add("HARDWARE/TRANSCEIVER_FLEXRAY/MAX_BAUDRATE", "HARDWARE/TRANSCEIVER_FLEXRAY/MAX_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_FLEXRAY/MAX_VOLTAGE", "HARDWARE/TRANSCEIVER_FLEXRAY/MAX_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_FLEXRAY/MIN_BAUDRATE", "HARDWARE/TRANSCEIVER_FLEXRAY/MIN_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_FLEXRAY/MIN_VOLTAGE", "HARDWARE/TRANSCEIVER_FLEXRAY/MIN_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_FLEXRAY/TRANSCEIVER_IC", "HARDWARE/TRANSCEIVER_FLEXRAY/TRANSCEIVER_IC");
+            Add("HARDWARE/TRANSCEIVER_FLEXRAY/TYPE_INFO", "HARDWARE/TRANSCEIVER_FLEXRAY/TYPE_INFO");
+            Add("HARDWARE/TRANSCEIVER_LIN/MAX_BAUDRATE", "HARDWARE/TRANSCEIVER_LIN/MAX_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_LIN/MAX_VOLTAGE", "HARDWARE/TRANSCEIVER_LIN/MAX_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_LIN/MIN_BAUDRATE", "HARDWARE/TRANSCEIVER_LIN/MIN_BAUDRATE");
+            Add("HARDWARE/TRANSCEIVER_LIN/MIN_VOLTAGE", "HARDWARE/TRANSCEIVER_LIN/MIN_VOLTAGE");
+            Add("HARDWARE/TRANSCEIVER_LIN/TRANSCEIVER_IC", "HARDWARE/TRANSCEIVER_LIN/TRANSCEIVER_IC");
+            Add("HARDWARE/TRANSCEIVER_LIN/TYPE_INFO", "HARDWARE/TRANSCEIVER_LIN/TYPE_INFO");
+            // PIN_2 is registered before PIN_1; the order matters only for enumeration, which
+            // follows insertion into the dictionary.
+            Add("PIN_2", "PIN_2");
+            Add("PIN_1", "PIN_1");
+            Add("FPGA_TYPE", "FPGA_TYPE");
+            Add("HARDWARE/PLL/PLL_IC", "HARDWARE/PLL/PLL_IC");
+            Add("VERSION", "VERSION");
+            // CHANNEL_NUMBER is already registered above, so this call keeps the first entry and
+            // raises IdenticalEntry every time the map initializes.
+            Add("CHANNEL_NUMBER", "CHANNEL_NUMBER");
+        }
+    }
+}

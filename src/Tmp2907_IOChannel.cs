@@ -1,0 +1,43 @@
+using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces;
+using torneTec.HostCoreServer.HWSystem.Hil.Inventory;
+
+namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
+{
+    [InventoryMap(Name="IOChannel",Type="2907")]
+    public class Tmp2907_IOChannel : AbstractInventoryMap
+    {
+        protected override void Initialize()
+        {
+            // The first argument is the key and the second the XML path; here they are identical,
+            // unlike the CHANNELTYPE and OTHER entries further down.
+            Add("HARDWARE/VOLTAGE_OUTPUT/RESOLUTION", "HARDWARE/VOLTAGE_OUTPUT/RESOLUTION");
+            Add("HARDWARE/VOLTAGE_OUTPUT/VOLTAGE_MAX", "HARDWARE/VOLTAGE_OUTPUT/VOLTAGE_MAX");
+            Add("HARDWARE/VOLTAGE_OUTPUT/VOLTAGE_MIN", "HARDWARE/VOLTAGE_OUTPUT/VOLTAGE_MIN");
+            Add("HARDWARE/VOLTAGE_OUTPUT/CURRENT_MAX", "HARDWARE/VOLTAGE_OUTPUT/CURRENT_MAX");
+            Add("HARDWARE/VOLTAGE_OUTPUT/CURRENT_MIN", "HARDWARE/VOLTAGE_OUTPUT/CURRENT_MIN");
+            Add("HARDWARE/VOLTAGE_OUTPUT/UPDATE_PERIOD_MIN", "HARDWARE/VOLTAGE_OUTPUT/UPDATE_PERIOD_MIN");
+            Add("HARDWARE/VOLTAGE_OUTPUT/UPDATE_PERIOD_MIN_FAST", "HARDWARE/VOLTAGE_OUTPUT/UPDATE_PERIOD_MIN_FAST");
+            Add("HARDWARE/VOLTAGE_OUTPUT/OUTPUT_FREQUENCY_MAX", "HARDWARE/VOLTAGE_OUTPUT/OUTPUT_FREQUENCY_MAX");
+            Add("HARDWARE/POWER_SUPPLY/PS_VOLTAGE_MAX", "HARDWARE/POWER_SUPPLY/PS_VOLTAGE_MAX");
+            Add("HARDWARE/POWER_SUPPLY/PS_CURRENT_MAX", "HARDWARE/POWER_SUPPLY/PS_CURRENT_MAX");
+            Add("HARDWARE/POWER_SUPPLY/PS_MODEL", "HARDWARE/POWER_SUPPLY/PS_MODEL");
+            Add("HARDWARE/CUSTOM_POWER_SUPPLY/PS_VOLTAGE_MAX", "HARDWARE/CUSTOM_POWER_SUPPLY/PS_VOLTAGE_MAX");
+            Add("HARDWARE/CUSTOM_POWER_SUPPLY/PS_CURRENT_MAX", "HARDWARE/CUSTOM_POWER_SUPPLY/PS_CURRENT_MAX");
+            Add("HARDWARE/CUSTOM_POWER_SUPPLY/PS_MODEL", "HARDWARE/CUSTOM_POWER_SUPPLY/PS_MODEL");
+            Add("HARDWARE/CUSTOM_POWER_SUPPLY/PS_ENABLED", "HARDWARE/CUSTOM_POWER_SUPPLY/PS_ENABLED");
+            Add("HARDWARE/CUSTOM_POWER_SUPPLY/PS_CONTROL_RANGE", "HARDWARE/CUSTOM_POWER_SUPPLY/PS_CONTROL_RANGE");
+            // The path drops the leading HARDWARE segment that the key keeps, so the two strings
+            // must not be made uniform.
+            Add("HARDWARE/CHANNELTYPE/NAME", "CHANNELTYPE/NAME");
+            Add("PSCPIGGYBACK/PRODUCT/PRODUCT_VERSION", "PSCPIGGYBACK/PRODUCT/PRODUCT_VERSION");
+            Add("PSCPIGGYBACK/PRODUCT/SERIAL_NUMBER", "PSCPIGGYBACK/PRODUCT/SERIAL_NUMBER");
+            Add("PSCPIGGYBACK/PRODUCT/BOARD_TYPE", "PSCPIGGYBACK/PRODUCT/BOARD_TYPE");
+            Add("PSCPIGGYBACK/SLOT", "PSCPIGGYBACK/SLOT");
+            // The key carries an extra OTHER prefix that the path lacks, and the same holds for
+            // the next entry. Changing either string on its own breaks the match between key and
+            // path.
+            Add("OTHER/HARDWARE/INTERFACE/TYPE", "HARDWARE/INTERFACE/TYPE");
+            Add("OTHER/HARDWARE/ANALOG_VOLTAGE/ADC_VOLTAGE_INPUT_MAX", "HARDWARE/ANALOG_VOLTAGE/ADC_VOLTAGE_INPUT_MAX");
+        }
+    }
+}
