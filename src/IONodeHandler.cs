@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -6,6 +7,8 @@ using System.Xml.Linq;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using torneTec.HostCoreServer.HWSystem.Frame;
+using torneTec.HostCoreServer.HWSystem.Frame.Builder;
+using torneTec.HostCoreServer.HWSystem.Hil.Interfaces;
 using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces;
 using torneTec.HostCoreServer.HWSystem.Log;
 
@@ -20,6 +23,50 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         private string commitAddress;
         private uint dsNumber;
         private IInventoryMap map;
+
+        /// <summary>
+        /// Builds the I/O board with its properties and channels. The router, when there is one,
+        /// gives the board its rack and layer, and its rack id and unit id when it has them. A
+        /// board without NAME throws before anything is built.
+        /// </summary>
+        public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder builder, XmlReader ioNod, IHardwareObject router)
+        {
+            var ioNode = XDocument.Load(ioNod).Root;
+            var name = GetName(ioNode);
+            SetDsNumber(ioNode);
+            commitAddress = ioNode.AbsolutePath();
+            map = InventoryCore.CreateChannelMap("IOBoard", dsNumber.ToString());
+            channelMap = InventoryCore.CreateChannelMap("IOChannel", dsNumber.ToString());
+
+            var position = new SmartHilId(1, GetNumber(router, x => x.Rack), GetNumber(router, x => x.Layer), 1,
+                GetSlot(ioNode), dsNumber, IoNode);
+            var routerId = router == null ? null : router.ModulePosition as SmartHilId;
+            if (routerId != null)
+            {
+                position.RackId = routerId.RackId;
+                position.UnitId = routerId.UnitId;
+            }
+
+            // The wiring goes to the builder beside the node, as the router hands its own; an
+            // empty one adds nothing.
+            var properties = builder.GetNodeCreator(CnNodeHandler.DataNodeName).CreateNode(string.Empty);
+            var wiring = new Dictionary<string, object>();
+            var boardWiring = GetWiring(ioNode);
+            if (!string.IsNullOrEmpty(boardWiring))
+            {
+                wiring.Add("BoardWiring", boardWiring);
+            }
+            var internalWiring = GetInternalWiring(ioNode, properties);
+            if (!string.IsNullOrEmpty(internalWiring))
+            {
+                wiring.Add("InternalWiring", internalWiring);
+            }
+
+            var board = builder.CreateIONode(name, position, properties, wiring);
+            InventoryCore.CreateDataModelItems(map, ioNode, board.Properties, commitAddress);
+            RecurseInventory(ioNode, board);
+            return new IHardwareObject[] { board };
+        }
 
         /// <summary>
         /// Runs the XSLT text in template over ioNod and returns the root of the result. Each call

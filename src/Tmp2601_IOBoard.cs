@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces;
-    using torneTec.HostCoreServer.HWSystem.Messages;
     
     
     /// <summary>

@@ -3,10 +3,8 @@ using torneTec.HostCoreServer.HWSystem.Extension;
 using torneTec.HostCoreServer.HWSystem.Frame;
 using torneTec.HostCoreServer.HWSystem.Frame.Builder;
 using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces;
-using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Properties;
 using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Resources;
 using torneTec.HostCoreServer.HWSystem.Hil.Interfaces;
-using torneTec.HostCoreServer.HWSystem.Messages.Topology;
 
 namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 {

@@ -66,4 +66,13 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces
 	    public InventoryMapAttribute() {}
 
 	}
+
+	public sealed class InventoryHandlerAttribute : InventoryBaseAttribute {
+        public InventoryHandlerAttribute(string name) : base(name)
+        {
+        }
+
+	    public InventoryHandlerAttribute() {}
+
+	}
 }

@@ -1,5 +1,4 @@
 using torneTec.HostCoreServer.HWSystem.Frame;
-using torneTec.HostCoreServer.HWSystem.Frame.Resources;
 using torneTec.HostCoreServer.HWSystem.Log;
 
 namespace torneTec.HostCoreServer.HWSystem.Hil.Interfaces
