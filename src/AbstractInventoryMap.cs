@@ -186,8 +186,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 
         IEnumerator<KeyValuePair<string, string>> IEnumerable<KeyValuePair<string, string>>.GetEnumerator()
         {
-            // Sub-map pairs come first. Own pairs are then filtered by testing each address
-            // against the sub-map's path set.
+            // Sub-map pairs come first. Own pairs whose path the sub-map also maps are left out.
             if (subMap != null)
             {
                 foreach (var pair in subMap)
@@ -196,7 +195,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                 }
 
                 foreach (var pair in map1
-                    .Where(pair => !subMap.ContainsPath(pair.Value)))
+                    .Where(pair => !subMap.ContainsPath(pair.Key)))
                 {
                     yield return ConvertPair(pair);
                 }

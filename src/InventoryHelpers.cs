@@ -32,11 +32,11 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 
         public static uint GetHighest(ITopologyBuilder builder, Func<ModulePosition, uint> selectorFunc, string type)
         {
-            // Max throws InvalidOperationException when no element has the given module type, so
-            // at least one such element must already exist.
+            // Gives 0 when no element has the given module type, so the first one is numbered 1.
             return builder.Topology.GetElements(null)
                 .Where(obj => obj.ModulePosition.ModuleType == type)
                 .Select(obj => selectorFunc(obj.ModulePosition))
+                .DefaultIfEmpty()
                 .Max();
         }
     }

@@ -40,9 +40,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             this.ioNode = XDocument.Load(ioNode).Root;
             SetDefaults();
             var created = new List<IHardwareObject>();
-            var steps = new List<Func<IHardwareObject>>
+            var steps = new List<Func<IEnumerable<IHardwareObject>>>
             {
-                CreateNetc
+                () => new[] { CreateNetc() }
             };
             XElement angleNode = this.ioNode.XPathSelectElement("HARDWARE/ANGLE_UNIT");
 
@@ -54,7 +54,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             }
 
             // Steps run in list order, so the router is always the first item in the result.
-            steps.Each(step => created.Add(step()));
+            steps.Each(step => created.AddRange(step()));
             return created;
         }
 
@@ -122,7 +122,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 
         #region AngleUnit
 
-        private Func<IHardwareObject> CreateAngleUnits(Func<XElement> hardwareNodeSelector)
+        private Func<IEnumerable<IHardwareObject>> CreateAngleUnits(Func<XElement> hardwareNodeSelector)
         {
             return () =>
             {
@@ -130,9 +130,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                 XElement hardware = hardwareNodeSelector();
                 /* no need to deliver the parent node in this case */
                 hardware.XPathSelectElements("MASTER").Each(angleUnit => angleUnits.Add(CreateAngleUnit(angleUnit)));
-                // Only the first angle unit goes into the result, and it is null when no MASTER
-                // element exists. Any further units are built but dropped.
-                return angleUnits.FirstOrDefault();
+                // Every angle unit goes into the result, none when no MASTER element exists.
+                return angleUnits;
             };
         }
 

@@ -62,8 +62,6 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             if (builder.Topology != null)
             {
                 rackId = CreateRack(ioNode, builder);
-                // CreateUnit reads parent.ModulePosition, so a null parent fails here when a
-                // topology exists, even though it is allowed below.
                 IHardwareObject unit = this.CreateUnit(builder, rackId, parent, unitName);
 
                 createdTopoArea = new { Rack = rackId.Rack, Layer = unit.ModulePosition.Layer };
@@ -77,7 +75,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                            //Layer
                            1,
                            //Rack
-                           1,
+                           createdTopoArea.Rack,
                            //RackLayer
                            createdTopoArea.Layer,
                            //Port
@@ -174,7 +172,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             uint layer = InventoryHelpers.GetHighest(builder, x => x.Layer, "Unit");
             uint newLayer = layer + 1;
 
-            var mp = new SmartHilId(1, rackId.Rack, newLayer, 0, 0, this.unitDsNumber, "Unit", 0, parent.ModulePosition.Layer) { RackId = rackId.RackId, UnitId = unitName };
+            var mp = new SmartHilId(1, rackId.Rack, newLayer, 0, 0, this.unitDsNumber, "Unit", 0, parent == null ? 0 : parent.ModulePosition.Layer) { RackId = rackId.RackId, UnitId = unitName };
 
             IHardwareObject unit = builder.CreateHardwareObject(TypeATopology.Display_IO_UNIT, mp);
 

@@ -26,6 +26,10 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Tests
             var ds2680 = InventoryCore.CreateChannelMap("IOBoard", "2680");
             Assert.Equal(new[] { @"PRODUCT\NAME", @"Info\Name" }, ds2680["PRODUCT/NAME"]);
             Assert.Equal("HARDWARE/CPU/DISPLAY_NAME", ds2680.First().Key);
+            // An own path that the sub-map reads from another address is left out.
+            var ds2601 = InventoryCore.CreateChannelMap("IOBoard", "2601").Select(x => x.Key).ToList();
+            Assert.Contains("IOHARDWARE/BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE", ds2601);
+            Assert.DoesNotContain("BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE", ds2601);
         }
 
         [Fact]

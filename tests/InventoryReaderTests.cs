@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using torneTec.HostCoreServer.HardwareDeviceAccess;
 using torneTec.HostCoreServer.HWSystem.Frame;
@@ -47,6 +48,12 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Tests
             Assert.Equal(new[] { "INTERNAL_LOAD", "IOCHANNEL", "5" }, new[] { parameter.Name.LocalName, parameter.Parent.Name.LocalName, parameter.Element("VALUE").Value });
             Assert.Equal("Board 1", Resolve(file, description.CommitAddress).Element("NAME").Element("VALUE").Value);
             Assert.Equal("UInt8", description.DataType);
+
+            // Every MASTER of an angle unit is returned, and none when there is no MASTER.
+            Func<string[], IHardwareObject[]> netc = masters => new InventoryReader().CreateHardwareObjects(
+                File(Cn(Element("NETC", Element("HARDWARE", Element("ANGLE_UNIT", masters)))))).ToArray();
+            Assert.Equal(new uint[] { 1, 2 }, netc(new[] { Element("MASTER", 1), Element("MASTER", 2) }).Skip(2).Select(x => x.ModulePosition.Slot));
+            Assert.Equal(new[] { "CN", "IocNetRouter" }, netc(new string[0]).Select(x => x.ModulePosition.ModuleType));
         }
 
         [Fact]
@@ -71,6 +78,13 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Tests
             Assert.Equal(new[] { "R1", "Rack" }, topology.GetElements("Rack").Select(x => ((SmartHilId)x.ModulePosition).RackId));
             // The router's unit is numbered by its backplane, DS2703.
             Assert.Equal(4u, topology.GetElements("Unit").Last().ModulePosition.DSNumber);
+            // The router's connector stands on the router's rack.
+            Assert.Equal(2u, topology.GetElements("CON").Last().ModulePosition.Rack);
+
+            // A router straight below a CN without NETC has no parent router; its unit is built all the same.
+            var withoutNetc = new InventoryReader().CreateTopology(new InventoryDevice(File(Cn(Element("NETWORK", Router("U2")))), "Bench"));
+            Assert.Equal(new[] { "Rack", "Unit", "CON", "CN", "Rack", "Unit", "CON", "IocNetRouter" },
+                withoutNetc.GetElements().Select(x => x.ModulePosition.ModuleType));
         }
 
         [Fact]

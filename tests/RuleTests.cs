@@ -36,7 +36,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Tests
         public void DS2671FlagsThePiggybackOfEachChannel()
         {
             var board = ReadBoard("DS2671",
-                Channel(1, 1, Element("HARDWARE", Element("TRANSCEIVER_PIGGYBACK_IF", Element("PIGGYBACK_MODULE")))),
+                Channel(1, 1, Element("HARDWARE", Element("TRANSCEIVER_PIGGYBACK_IF", Element("PIGGYBACK_MODULE", Param("TYPE_INFO", "CAN"), Param("SERIAL", "815"))))),
                 Channel(2, 2, Element("HARDWARE", Element("TRANSCEIVER_PIGGYBACK_IF"))),
                 Channel(3, 3));
 
@@ -44,6 +44,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Tests
             Assert.Equal(new object[] { true, true, false }, channels.Select(x => x.GetValue(@"HARDWARE\HasPiggyBack").Value));
             Assert.Equal(new object[] { true, false, null },
                 channels.Select(x => x.GetValue(@"HARDWARE\TRANSCEIVER_PIGGYBACK_IF\PIGGYBACK_MODULE")).Select(x => x == null ? null : x.Value));
+            Assert.Equal("815", channels[0].GetValue(@"HARDWARE\TRANSCEIVER_PIGGYBACK_IF\TRANSCEIVER_PIGGYBACK_MODULE\SERIAL").Value);
         }
 
         [Theory]
@@ -140,6 +141,10 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Tests
             Assert.Equal(4u, InventoryHelpers.CreateRack(builder, "D").Rack);
             Assert.Equal(3u, InventoryHelpers.CreateRack(builder, "C").Rack);
             Assert.Equal(3, builder.Topology.GetElements("Rack").Count());
+
+            var empty = new TopologyBuilder();
+            empty.CreateTopology("T");
+            Assert.Equal(1u, InventoryHelpers.CreateRack(empty, "A").Rack);
         }
 
         [Fact]
