@@ -21,7 +21,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             Add(productNameKey, "Info/Name");
             string firmwareVersionKey = "FIRMWARE/VERSION";
             // The key strings are held in locals only for readability; the pairs are the same
-            // literals as in Tmp2671_IOBoard.
+            // literals as in DS2671_IOBoardMap.
             Add(firmwareVersionKey, "Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", "Version/Firmware/TimeStamp");
             Add("PRODUCT/SLOT_COUNT", "Info/SlotCount");

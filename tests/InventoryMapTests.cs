@@ -59,7 +59,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory.Tests
         [Fact]
         public void ARepeatedPathKeepsItsFirstAddressAndRaisesIdenticalEntry()
         {
-            var map = new Tmp2642_IOChannel();
+            var map = new DS2642_IOChannelMap();
             var repeated = new List<string>();
             map.IdenticalEntry += (sender, e) => repeated.Add(e.DataModelPath);
             map.IdenticalEntry += (sender, e) => { throw new System.InvalidOperationException("a failing subscriber"); };

@@ -11,7 +11,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// edits to this one.
     /// </summary>
     [InventoryMap(Name = "IOChannel", Type = "2680")]
-    public class Todo : AbstractInventoryMap
+    public class DS2680_IOChannelMap : AbstractInventoryMap
     {
         /// <summary>
         /// Method to define mappings from values to be shown in the GUI.

@@ -8,7 +8,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// values identify which items this class describes.
     /// </summary>
     [InventoryMap(Name = "IOChannel", Type = "2671")]
-    public class Tmp2671_IOChannel : AbstractInventoryMap
+    public class DS2671_IOChannelMap : AbstractInventoryMap
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// Mapper for HIL control unit
     /// </summary>
     [InventoryMap(Name = "CN", Type = "2502")]
-    public class Tmp2502_CN : AbstractInventoryMap
+    public class DS2502_CNMap : AbstractInventoryMap
     {
         /// <summary>
         /// Source paths pin each level to INDEX='1', so only the first instance of each repeated

@@ -7,7 +7,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// Provides the inventory map for the corresponding product.
     /// </summary>
     [torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces.InventoryMap(Name = "IOBoard", Type = "2901")]
-    public class Tmp2901_IOBoard : torneTec.HostCoreServer.HWSystem.Hil.Inventory.AbstractInventoryMap
+    public class DS2901_IOBoardMap : torneTec.HostCoreServer.HWSystem.Hil.Inventory.AbstractInventoryMap
     {   /// <summary>
         /// Performs all the initial steps for the class.
         /// </summary>

@@ -8,7 +8,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// to find this mapping.
     /// </summary>
     [InventoryMap(Name="IOChannel", Type="2901")]
-    public class Tmp2901_IOChannel : AbstractInventoryMap
+    public class DS2901_IOChannelMap : AbstractInventoryMap
     {
         protected override void Initialize()
         {
@@ -21,5 +21,5 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             Add("IOCNET/IOCNET_ADDRESS", "IOCNET/IOCNET_ADDRESS");
         } // Initialize
 
-    } // Tmp2901_IOChannel
+    } // DS2901_IOChannelMap
 } // torneTec.HostCoreServer.HWSystem.Hil.Inventory

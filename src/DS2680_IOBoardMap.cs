@@ -7,7 +7,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     /// for a particular board.
     ///</summary>
     [InventoryMap(Name = "IOBoard", Type = "2680")]
-    public class Tmp : AbstractInventoryMap {
+    public class DS2680_IOBoardMap : AbstractInventoryMap {
         /// <summary>
         /// Maps each common property path on the left to the board entry on the right. Several
         /// common paths get more than one source, for example PRODUCT/NAME from both PRODUCT/NAME

@@ -7,7 +7,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     /// for IOboard
     ///</summary>
     [InventoryMap(Name = "IOBoard", Type = "2621")]
-    public class Tmp2621_IOBoard : AbstractInventoryMap {
+    public class DS2621_IOBoardMap : AbstractInventoryMap {
         /// <summary>
         /// The first block maps IOHARDWARE-prefixed protection values and renamed firmware, BIOS,
         /// FPGA and RAM entries, such as FIRMWARE/FIRMWAREVERSION to FIRMWARE/VERSION, onto common

@@ -6,11 +6,11 @@ using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces;
 namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 {
   /// <summary>
-  /// The Name and Type in this attribute tag the map; Type matches the "2621" in the class name and
-  /// folder path, so change them together if the board type changes.
+  /// The Name and Type in this attribute tag the map; Type matches the "2621" in the class name,
+  /// so change them together if the board type changes.
   /// </summary>
   [InventoryMap(Name = "IOChannel", Type = "2621")]
-  public class Tmp2621_IOChannel: AbstractInventoryMap
+  public class DS2621_IOChannelMap: AbstractInventoryMap
   {
     /// <summary>
     /// Every entry of the map is registered in this override and nowhere else. Each call pairs a

@@ -8,7 +8,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// Registers this map for inventory items named "IocNetRouter" of type "2551".
     /// </summary>
     [InventoryMap(Name = "IocNetRouter", Type = "2551")]
-    public class Tmp2551_IocNetRouter : AbstractInventoryMap
+    public class DS2551_IocNetRouterMap : AbstractInventoryMap
     {
 
         protected override void Initialize()

@@ -7,7 +7,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     /// for CN
     ///</summary>
     [InventoryMap(Name = "CN", Type = "2510")]
-    public class Tmp2510_CN : AbstractInventoryMap {
+    public class DS2510_CNMap : AbstractInventoryMap {
         /// <summary>
         /// Maps this board's inventory entries to common paths; the channel count comes from the
         /// "Component 0" entry like on I/O boards.

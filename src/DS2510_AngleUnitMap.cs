@@ -7,7 +7,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     /// for AngleUnit
     ///</summary>
     [InventoryMap(Name = "AngleUnit")]
-    public class Tmp2510_AngleUnit : AbstractInventoryMap {
+    public class DS2510_AngleUnitMap : AbstractInventoryMap {
         /// <summary>
         /// The left-hand paths pin each element to INDEX '1', so only the first resolution, speed
         /// limit and cylinder maximum are mapped, read from the unindexed right-hand entries.

@@ -4,7 +4,7 @@ using torneTec.HostCoreServer.HWSystem.Hil.Inventory;
 namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 {
     [InventoryMap(Name="IOChannel",Type="2907")]
-    public class Tmp2907_IOChannel : AbstractInventoryMap
+    public class DS2907_IOChannelMap : AbstractInventoryMap
     {
         protected override void Initialize()
         {

@@ -8,7 +8,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
   /// board.
   /// </summary>
   [InventoryMap(Name = "IOChannel", Type = "2601")]
-  public class Tmp2601_IOChannel : AbstractInventoryMap
+  public class DS2601_IOChannelMap : AbstractInventoryMap
   {
     protected override void Initialize()
     {

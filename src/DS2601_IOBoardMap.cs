@@ -8,7 +8,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     /// Provides the inventory information for type 2601.
     /// </summary>
     [InventoryMap(Name="IOBoard", Type="2601")]
-    public class Tmp2601_IOBoard : AbstractInventoryMap {
+    public class DS2601_IOBoardMap : AbstractInventoryMap {
         
         /// <summary>
         /// Initializes the mapping tables

@@ -8,7 +8,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// Add pairs a source path with a target path.
     /// </summary>
     [InventoryMap(Name = "IocNetRouter", Type = "2502")]
-    public class Tmp2502_IocNetRouter : AbstractInventoryMap
+    public class DS2502_IocNetRouterMap : AbstractInventoryMap
     {
         protected override void Initialize()
         {

@@ -12,7 +12,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// The handler for DS2680 Io-Net Router 
     /// </summary>
     [InventoryMap(Name = "IocNetRouter", Type = "2680")]
-    public class Tmp2680_IocNetRouter : AbstractInventoryMap
+    public class DS2680_IocNetRouterMap : AbstractInventoryMap
     {
         /// <summary>
         /// Each Add pairs a path in the inventory report, on the left, with the property path in

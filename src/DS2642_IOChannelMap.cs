@@ -6,7 +6,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
   /// Registered as the "IOChannel" map for board type "2642", the power-switch board.
   /// </summary>
   [InventoryMap(Name = "IOChannel", Type = "2642")]
-  public class Tmp2642_IOChannel : AbstractInventoryMap
+  public class DS2642_IOChannelMap : AbstractInventoryMap
   {
     /// <summary>
     /// The source paths have no INDEX predicates and are identical to their targets, so each field

@@ -8,7 +8,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// "2672".
     /// </summary>
     [InventoryMap(Name = "IOChannel", Type = "2672")]
-    public class Tmp2672_IOChannel : AbstractInventoryMap
+    public class DS2672_IOChannelMap : AbstractInventoryMap
     {
         /// <summary>
         /// Arguments are (address, dataModelPath). Most entries map a path to an identical address;

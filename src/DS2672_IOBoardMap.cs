@@ -6,7 +6,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// Mapping of paths from XMLinventory of a specific board (here: DS2672) to a unified internal description
     /// </summary>
     [InventoryMap(Name = "IOBoard", Type = "2672")]
-    public class Tmp2672_IOBoard : AbstractInventoryMap
+    public class DS2672_IOBoardMap : AbstractInventoryMap
     {
         /// <summary>
         /// Same layout as the DS2907 map, but the upper-case paths are taken unchanged (RAM/SIZE,

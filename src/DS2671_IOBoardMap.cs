@@ -6,7 +6,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     /// that board type; its Initialize repeats IOBoardMap's entries in full.
     /// </summary>
     [InventoryMap(Name="IOBoard", Type="2671")]
-    public class Tmp2671_IOBoard : AbstractInventoryMap {
+    public class DS2671_IOBoardMap : AbstractInventoryMap {
         
         protected override void Initialize() {
             // The first twelve entries mostly pass a path through unchanged or rename only its

@@ -6,7 +6,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     /// Mapping of paths from XMLinventory of a specific board (here: DS2907) to a unified internal description
     /// </summary>
     [InventoryMap(Name = "IOBoard", Type = "2907")]
-    public class Tmp2907_IOBoard : AbstractInventoryMap
+    public class DS2907_IOBoardMap : AbstractInventoryMap
     {
         /// <summary>
         /// Fills this board's map. Each data-model path is added twice, once for the inventory's
