@@ -46,8 +46,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             if (channelCreator == null)
             {
                 var componentCreator = ioNode.GetComponentCreator();
-                var compontent = componentCreator.AddComponent();
-                channelCreator = compontent.GetChannelCreator();
+                var component = componentCreator.AddComponent();
+                channelCreator = component.GetChannelCreator();
             }
             return channelCreator;
         }
@@ -65,7 +65,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             // The hook runs after the mapped properties and before the signals, so overrides can
             // read those properties but no signals yet.
             DoAddAdditionalParameters(channel, channelItem);
-            IOSignalsHander.CreateSignals(channel, channelItem, signalnumber);
+            IOSignalsHandler.CreateSignals(channel, channelItem, signalnumber);
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using torneTec.HostCoreServer.HWSystem.Hil.Inventory;
 
 namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 {
-    class IOSignalsHander
+    class IOSignalsHandler
     {
         private const String Name = "Name";
 

@@ -3,7 +3,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
     using torneTec.HostCoreServer.HWSystem.Hil.Inventory.Interfaces;
 
     [InventoryMap("IOSignal")]
-    public class IOSingalMap : AbstractInventoryMap
+    public class IOSignalMap : AbstractInventoryMap
     {
         protected override void Initialize()
         {
