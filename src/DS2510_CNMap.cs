@@ -37,10 +37,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             Add(@"UNITNAME", @"UNITNAME");
             // UNITNAME gets RACKNAME as a second source besides its own UNITNAME entry, so the
             // unit name can also be filled from the rack name.
-            string uNITNAME_RACKNAME = @"UNITNAME";
-            Add(uNITNAME_RACKNAME, @"RACKNAME");
-            string fIRMWARE_VERSION = @"FIRMWARE/VERSION";
-            Add(fIRMWARE_VERSION, @"Version/Firmware/FirmwareVersion");
+            Add(@"UNITNAME", @"RACKNAME");
+            Add(@"FIRMWARE/VERSION", @"Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", @"Version/Firmware/TimeStamp");
         }
     }

@@ -40,8 +40,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             this.Add("SLOT", "SLOT");
             // The board type comes from the Info/DsNumber entry, not from a PRODUCT/BOARD_TYPE
             // path on the board.
-            string name = "PRODUCT/BOARD_TYPE";
-            this.Add(name, "Info/DsNumber");
+            this.Add("PRODUCT/BOARD_TYPE", "Info/DsNumber");
             this.Add("IOHARDWARE/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS", "Component 0/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS");
             this.Add("BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR", "Component 0/BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR");
             this.Add("BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE", "Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE");
@@ -50,10 +49,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             // or Version targets, so what a lookup returns depends on how Add treats a repeated
             // key.
             this.Add("PRODUCT/SERIAL_NUMBER", "Info/SerialNumber");
-            string name2 = "PRODUCT/NAME";
-            this.Add(name2, "Info/Name");
-            string name1 = "FIRMWARE/VERSION";
-            this.Add(name1, "Version/Firmware/FirmwareVersion");
+            this.Add("PRODUCT/NAME", "Info/Name");
+            this.Add("FIRMWARE/VERSION", "Version/Firmware/FirmwareVersion");
             this.Add("FIRMWARE/TIMESTAMP", "Version/Firmware/TimeStamp");
             this.Add("PRODUCT/SLOT_COUNT", "Info/SlotCount");
             this.Add("SLOT", "Info/Slot");

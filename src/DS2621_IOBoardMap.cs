@@ -44,17 +44,14 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             // From here on, board type, channel count, protection values, serial number, name,
             // firmware and slot also get sources under Info, Version and "Component 0". These
             // paths overlap with the block above, so one common path can have two sources.
-            string pRODUCT_BOARD_TYPE = @"PRODUCT/BOARD_TYPE";
-            Add(pRODUCT_BOARD_TYPE, @"Info/DsNumber");
+            Add(@"PRODUCT/BOARD_TYPE", @"Info/DsNumber");
             Add("IOHARDWARE/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS", @"Component 0/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS");
             Add("BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR", @"Component 0/BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR");
             Add("BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE", @"Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE");
             Add("BOARDHW/BOARD_PROTECTION/PROTECTION_CURRENT", @"Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_CURRENT");
             Add("PRODUCT/SERIAL_NUMBER", @"Info/SerialNumber");
-            string pRODUCT_NAME = @"PRODUCT/NAME";
-            Add(pRODUCT_NAME, @"Info/Name");
-            string fIRMWARE_VERSION = @"FIRMWARE/VERSION";
-            Add(fIRMWARE_VERSION, @"Version/Firmware/FirmwareVersion");
+            Add(@"PRODUCT/NAME", @"Info/Name");
+            Add(@"FIRMWARE/VERSION", @"Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", @"Version/Firmware/TimeStamp");
             Add("PRODUCT/SLOT_COUNT", @"Info/SlotCount");
             Add("SLOT", @"Info/Slot");

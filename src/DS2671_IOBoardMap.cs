@@ -26,10 +26,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             Add("PRODUCT/SERIAL_NUMBER", "PRODUCT/SERIAL_NUMBER");
             Add("PRODUCT/SLOT_COUNT", "PRODUCT/SLOT_COUNT");
             Add("SLOT", "SLOT");
-            string boardTypeKey = "PRODUCT/BOARD_TYPE";
             // From here on the entries match IOBoardMap's list one for one, so a change there
             // usually belongs here too.
-            Add(boardTypeKey, "Info/DsNumber");
+            Add("PRODUCT/BOARD_TYPE", "Info/DsNumber");
             Add("IOHARDWARE/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS", "Component 0/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS");
             Add("BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR", "Component 0/BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR");
             Add("BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE", "Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE");
@@ -38,14 +37,12 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             // "PRODUCT/SLOT_COUNT" and "SLOT" are each added twice with different second
             // arguments, so the result depends on how Add treats a repeated first argument.
             Add("PRODUCT/SERIAL_NUMBER", "Info/SerialNumber");
-            string productNameKey = "PRODUCT/NAME";
-            Add(productNameKey, "Info/Name");
-            string firmwareVersionKey = "FIRMWARE/VERSION";
-            Add(firmwareVersionKey, "Version/Firmware/FirmwareVersion");
+            Add("PRODUCT/NAME", "Info/Name");
+            Add("FIRMWARE/VERSION", "Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", "Version/Firmware/TimeStamp");
             Add("PRODUCT/SLOT_COUNT", "Info/SlotCount");
             Add("SLOT", "Info/Slot");
-            // Same pair as the one added above with productNameKey.
+            // Same pair as the PRODUCT/NAME to Info/Name one added above.
             Add("PRODUCT/NAME", "Info/Name");
         }
     }

@@ -31,8 +31,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             Add("HARDWARE/BIOS/VERSION", "HARDWARE/BIOS/VERSION");
             Add("HARDWARE/FPGA/VERSION", "HARDWARE/FPGA/VERSION");
             // The board type is only reachable through Info/DsNumber.
-            string boardTypePath = "PRODUCT/BOARD_TYPE";
-            Add(boardTypePath, "Info/DsNumber");
+            Add("PRODUCT/BOARD_TYPE", "Info/DsNumber");
 
             // = common hardware description
             Add("IOHARDWARE/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS", "Component 0/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS");
@@ -46,10 +45,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             // Second set of addresses for paths already added above; PRODUCT/NAME ends up with
             // Info/Name added twice.
             Add("PRODUCT/SERIAL_NUMBER", "Info/SerialNumber");
-            string productNamePath = "PRODUCT/NAME";
-            Add(productNamePath, "Info/Name");
-            string firmwareVersionPath = "FIRMWARE/VERSION";
-            Add(firmwareVersionPath, "Version/Firmware/FirmwareVersion");
+            Add("PRODUCT/NAME", "Info/Name");
+            Add("FIRMWARE/VERSION", "Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", "Version/Firmware/TimeStamp");
             Add("PRODUCT/SLOT_COUNT", "Info/SlotCount");
             Add("SLOT", "Info/Slot");

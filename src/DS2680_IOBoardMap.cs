@@ -35,8 +35,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             // The board type, serial number, name, firmware and slot also get sources under Info
             // and Version. This keeps the common paths filled for whichever of the two layouts the
             // board data uses.
-            string pRODUCT_BOARD_TYPE = @"PRODUCT/BOARD_TYPE";
-            Add(pRODUCT_BOARD_TYPE, @"Info/DsNumber");
+            Add(@"PRODUCT/BOARD_TYPE", @"Info/DsNumber");
             // Board-level settings are read from the entry named "Component 0"; the space belongs
             // to the path and must stay.
             Add("IOHARDWARE/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS", @"Component 0/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS");
@@ -44,10 +43,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
             Add("BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE", @"Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE");
             Add("BOARDHW/BOARD_PROTECTION/PROTECTION_CURRENT", @"Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_CURRENT");
             Add("PRODUCT/SERIAL_NUMBER", @"Info/SerialNumber");
-            string pRODUCT_NAME = @"PRODUCT/NAME";
-            Add(pRODUCT_NAME, @"Info/Name");
-            string fIRMWARE_VERSION = @"FIRMWARE/VERSION";
-            Add(fIRMWARE_VERSION, @"Version/Firmware/FirmwareVersion");
+            Add(@"PRODUCT/NAME", @"Info/Name");
+            Add(@"FIRMWARE/VERSION", @"Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", @"Version/Firmware/TimeStamp");
             Add("PRODUCT/SLOT_COUNT", @"Info/SlotCount");
             Add("SLOT", @"Info/Slot");

@@ -34,8 +34,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             Add("SLOT", "SLOT");
             // The board type has only an Info/DsNumber source here; no upper-case inventory path
             // is mapped to it.
-            string boardTypePath = "PRODUCT/BOARD_TYPE";
-            Add(boardTypePath, "Info/DsNumber");
+            Add("PRODUCT/BOARD_TYPE", "Info/DsNumber");
 
             // = common hardware description
             Add("IOHARDWARE/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS", "Component 0/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS");
@@ -51,10 +50,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             // a path thus has more than one address, and PRODUCT/NAME is added with Info/Name
             // twice.
             Add("PRODUCT/SERIAL_NUMBER", "Info/SerialNumber");
-            string productNamePath = "PRODUCT/NAME";
-            Add(productNamePath, "Info/Name");
-            string firmwareVersionPath = "FIRMWARE/VERSION";
-            Add(firmwareVersionPath, "Version/Firmware/FirmwareVersion");
+            Add("PRODUCT/NAME", "Info/Name");
+            Add("FIRMWARE/VERSION", "Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", "Version/Firmware/TimeStamp");
             Add("PRODUCT/SLOT_COUNT", "Info/SlotCount");
             Add("SLOT", "Info/Slot");

@@ -8,21 +8,17 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory {
     public class IOBoardMap : AbstractInventoryMap {
         
         protected override void Initialize() {
-            string boardTypeKey = "PRODUCT/BOARD_TYPE";
             // Board details come from "Info/..." paths and channel and protection values from
             // "Component 0/...", that is, only the first component.
-            Add(boardTypeKey, "Info/DsNumber");
+            Add("PRODUCT/BOARD_TYPE", "Info/DsNumber");
             Add("IOHARDWARE/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS", "Component 0/BOARDHW/GLOBAL/NUMBER_OF_CHANNELS");
             Add("BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR", "Component 0/BOARDHW/BOARD_PROTECTION/CHANNEL_DOUBLING_FACTOR");
             Add("BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE", "Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_VOLTAGE");
             Add("BOARDHW/BOARD_PROTECTION/PROTECTION_CURRENT", "Component 0/BOARDHW/BOARD_PROTECTION/PROTECTION_CURRENT");
             Add("PRODUCT/SERIAL_NUMBER", "Info/SerialNumber");
-            string productNameKey = "PRODUCT/NAME";
-            Add(productNameKey, "Info/Name");
-            string firmwareVersionKey = "FIRMWARE/VERSION";
-            // The key strings are held in locals only for readability; the pairs are the same
-            // literals as in DS2671_IOBoardMap.
-            Add(firmwareVersionKey, "Version/Firmware/FirmwareVersion");
+            Add("PRODUCT/NAME", "Info/Name");
+            // These pairs are the same literals as in DS2671_IOBoardMap.
+            Add("FIRMWARE/VERSION", "Version/Firmware/FirmwareVersion");
             Add("FIRMWARE/TIMESTAMP", "Version/Firmware/TimeStamp");
             Add("PRODUCT/SLOT_COUNT", "Info/SlotCount");
             Add("SLOT", "Info/Slot");
