@@ -23,7 +23,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         /// </summary>
         private char delimiter = '\\';
 
-        private readonly Dictionary<string, string> map1 = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> entries = new Dictionary<string, string>();
         private readonly Dictionary<string, object> defaultValues = new Dictionary<string, object>();
 
         private bool initialized;
@@ -114,9 +114,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         {
             // First registration wins. A repeated path keeps the original address and only raises
             // IdenticalEntry, even if the new address differs.
-            if (!map1.ContainsKey(dataModelPath))
+            if (!entries.ContainsKey(dataModelPath))
             {
-                map1.Add(dataModelPath, address);
+                entries.Add(dataModelPath, address);
             }
             else
             {
@@ -152,7 +152,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         {
             // Checks only this map's own keys, written with '/', never the sub-map and never
             // converted paths.
-            return map1.ContainsKey(dataModel);
+            return entries.ContainsKey(dataModel);
         }
 
         IEnumerable<string> IInventoryMap.this[string address]
@@ -170,7 +170,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                 // can map to several paths, so the result can hold more than one entry.
                 if (dataModels == null || !dataModels.Any())
                 {
-                    dataModels = map1.Where(x => x.Value == address)
+                    dataModels = entries.Where(x => x.Value == address)
                         .Select(x => Convert(x.Key))
                         .ToArray();
                 }
@@ -181,7 +181,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 
         public bool ContainsAddress(string address)
         {
-            return map1.ContainsValue(address);
+            return entries.ContainsValue(address);
         }
 
         IEnumerator<KeyValuePair<string, string>> IEnumerable<KeyValuePair<string, string>>.GetEnumerator()
@@ -194,7 +194,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                     yield return pair;
                 }
 
-                foreach (var pair in map1
+                foreach (var pair in entries
                     .Where(pair => !subMap.ContainsPath(pair.Key)))
                 {
                     yield return ConvertPair(pair);
@@ -202,7 +202,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             }
             else
             {
-                foreach (var pair in map1)
+                foreach (var pair in entries)
                 {
                     yield return ConvertPair(pair);
                 }

@@ -27,10 +27,10 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         /// the CN, AngleUnit and IocNetRouter objects among them. The handler keeps state in
         /// fields, so one instance serves one call.
         /// </summary>
-        public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder b, XmlReader io, IHardwareObject router)
+        public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder topologyBuilder, XmlReader reader, IHardwareObject router)
         {
-            this.builder = b;
-            this.ioNode = XDocument.Load(io).Root;
+            this.builder = topologyBuilder;
+            this.ioNode = XDocument.Load(reader).Root;
 
             // Order matters: the rack sets the rack name that the unit, connector and CN use, the
             // unit sets the unit id, and CreateCn looks up the unit and rack already in the

@@ -29,9 +29,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         /// gives the board its rack and layer, and its rack id and unit id when it has them. A
         /// board without NAME throws before anything is built.
         /// </summary>
-        public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder builder, XmlReader ioNod, IHardwareObject router)
+        public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder builder, XmlReader reader, IHardwareObject router)
         {
-            var ioNode = XDocument.Load(ioNod).Root;
+            var ioNode = XDocument.Load(reader).Root;
             var name = GetName(ioNode);
             SetDsNumber(ioNode);
             commitAddress = ioNode.AbsolutePath();
@@ -69,18 +69,18 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         }
 
         /// <summary>
-        /// Runs the XSLT text in template over ioNod and returns the root of the result. Each call
+        /// Runs the XSLT text in template over ioNode and returns the root of the result. Each call
         /// compiles the stylesheet again, and the result must be a well-formed document or
         /// XDocument.Load throws.
         /// </summary>
-        private static XElement Transform(XElement ioNod, string template)
+        private static XElement Transform(XElement ioNode, string template)
         {
             var xslt = new XslCompiledTransform();
             xslt.Load(XmlReader.Create(new StringReader(template)));
 
             var sb = new StringBuilder();
             var xw = XmlWriter.Create(sb);
-            xslt.Transform(ioNod.CreateNavigator(), xw);
+            xslt.Transform(ioNode.CreateNavigator(), xw);
 
             return XDocument.Load(new StringReader(sb.ToString())).Root;
         }

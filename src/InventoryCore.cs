@@ -129,8 +129,8 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         {
             // Only the first object that is a router or computation node is registered; an empty
             // result or one without such a module leaves the router map unchanged.
-            var item1 = current.Where(x => x.ModulePosition.ModuleType == "IocNetRouter" || x.ModulePosition.ModuleType == "CN");
-            var hardwareObject = item1.FirstOrDefault();
+            var routersAndNodes = current.Where(x => x.ModulePosition.ModuleType == "IocNetRouter" || x.ModulePosition.ModuleType == "CN");
+            var hardwareObject = routersAndNodes.FirstOrDefault();
             if (hardwareObject == null)
             {
                 return;
@@ -345,9 +345,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                 }
                 else
                 {
-                    foreach (var dataModelItems in map[parameter.Key])
+                    foreach (var dataModelItem in map[parameter.Key])
                     {
-                        properties.AddOrUpdateValue(dataModelItems, parsedValue, GetUnit(inventoryParameter));
+                        properties.AddOrUpdateValue(dataModelItem, parsedValue, GetUnit(inventoryParameter));
                     }
                 }
             }
@@ -449,9 +449,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             return XDocument.Load(new StringReader(updatedIocs));
         }
 
-        private static string Transform(XmlDocument inventory, string update)
+        private static string Transform(XmlDocument inventory, string xsl)
         {
-            return Transform(inventory, update, new XsltArgumentList());
+            return Transform(inventory, xsl, new XsltArgumentList());
         }
 
         private static string Transform(IXPathNavigable inventory, string xsl, XsltArgumentList argumentList)

@@ -67,11 +67,11 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             unitId = string.Empty;
             if (router != null)
             {
-                var handlerid = router.ModulePosition as SmartHilId;
-                if (handlerid != null)
+                var routerId = router.ModulePosition as SmartHilId;
+                if (routerId != null)
                 {
-                    rackname = handlerid.RackId;
-                    unitId = handlerid.UnitId;
+                    rackname = routerId.RackId;
+                    unitId = routerId.UnitId;
                 }
             }
         }
@@ -83,7 +83,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             // unsigned number.
             var index = Convert.ToUInt32(angleUnit.Attribute("INDEX").Value);
 
-            var handlerid = new SmartHilId(1, layer, 1, 1, index, DsNumber, "AngleUnit")
+            var position = new SmartHilId(1, layer, 1, 1, index, DsNumber, "AngleUnit")
             {
                 RackId = rackname,
                 UnitId = unitId
@@ -94,7 +94,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             node.AddValue("DsNumber", 2502);
             node.AddValue("CHANNEL_NUMBER", index);
             InventoryCore.CreateDataModelItems(map, angleUnit, node, null);
-            return builder.CreateHardwareObject(TypeATopology.Display_Angle_Unit, handlerid, node);
+            return builder.CreateHardwareObject(TypeATopology.Display_Angle_Unit, position, node);
         }
 
         private IHardwareObject CreateNetc()

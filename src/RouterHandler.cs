@@ -30,9 +30,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
 
         private uint unitDsNumber = 1;
 
-        public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder builder, XmlReader ioNod, IHardwareObject parent)
+        public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder builder, XmlReader reader, IHardwareObject parent)
         {
-            var ioNode = XDocument.Load(ioNod).Root;
+            var ioNode = XDocument.Load(reader).Root;
 
             // A DS2680 unit keeps its own number; any other unit is numbered by its backplane
             // board type.
@@ -43,11 +43,11 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                 // default Value that is used to create topology in xml example.
                 // this value was read from device files. 
                 this.unitDsNumber = DSNUMBER_FOR_IO_UNIT;
-                XElement b = ioNode.XPathSelectElement("BACKPLANE/PRODUCT/BOARD_TYPE/VALUE");
-                uint u;
-                if (b != null && this.dsNumberMap.TryGetValue(b.Value, out u))
+                XElement backplaneType = ioNode.XPathSelectElement("BACKPLANE/PRODUCT/BOARD_TYPE/VALUE");
+                uint dsNumber;
+                if (backplaneType != null && this.dsNumberMap.TryGetValue(backplaneType.Value, out dsNumber))
                 {
-                    this.unitDsNumber = u;
+                    this.unitDsNumber = dsNumber;
                 }
             }
 
@@ -104,7 +104,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             IInventoryMap routerMap = InventoryCore.CreateChannelMap("IocNetRouter", dsNumber.ToString());
             var rackid = GetRackName(ioNode);
 
-            var ci = new SmartHilId(1, rack, layer, 1, 1, dsNumber, "IocNetRouter")
+            var position = new SmartHilId(1, rack, layer, 1, 1, dsNumber, "IocNetRouter")
             {
                 UnitId = unitName,
                 RackId = GetRackName(ioNode),
@@ -112,7 +112,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             };
 
             IDictionary<string, object> wiring = AddWiring(ioNode);
-            IHardwareObject router = builder.CreateHardwareObject(name, ci, null, wiring);
+            IHardwareObject router = builder.CreateHardwareObject(name, position, null, wiring);
 
             InventoryCore.CreateDataModelItems(routerMap, ioNode, router.Properties, ioNode.AbsolutePath());
 

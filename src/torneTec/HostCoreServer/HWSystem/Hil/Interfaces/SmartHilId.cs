@@ -117,12 +117,12 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Interfaces
             // The tenth field is the router. uint.Parse throws on empty, non-numeric, negative or
             // overflowing text. For example, "...;3;R1;U2" gives router 3, rack "R1" and unit
             // "U2".
-            uint nnb = uint.Parse(elements[9]);
+            uint router = uint.Parse(elements[9]);
             // Missing trailing fields become empty strings, so ten or eleven fields still parse.
             string rackId_ = elements.Length > 10 ? elements[10] : "";
             string unitId_ = elements.Length > 11 ? elements[11] : "";
 
-            return new SmartHilId(mp.System, mp.Rack, mp.Layer, mp.Board, mp.Slot, mp.DSNumber, mp.ModuleType, mp.Channel, nnb)
+            return new SmartHilId(mp.System, mp.Rack, mp.Layer, mp.Board, mp.Slot, mp.DSNumber, mp.ModuleType, mp.Channel, router)
             {
                 RackId = rackId_,
                 UnitId = unitId_
