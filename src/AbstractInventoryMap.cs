@@ -96,8 +96,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             // then never used.
             if (subMap != null)
             {
-                var defaultValue = subMap.GetDefault(key);
-                return defaultValue;
+                return subMap.GetDefault(key);
             }
 
             object value;

@@ -113,7 +113,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                 this.unitId = TypeATopology.Display_RTPC_UNIT;
             }
 
-            var modpos = new SmartHilId(1, 1, 1, 0, 0, (uint)this.unitDsNumber, "Unit", 0, 0) { RackId = this.rackname, UnitId = this.unitId };
+            var modpos = new SmartHilId(1, 1, 1, 0, 0, this.unitDsNumber, "Unit", 0, 0) { RackId = this.rackname, UnitId = this.unitId };
 
             IHardwareObject unit = this.builder.CreateHardwareObject(this.unitId, modpos);
             InventoryCore.CreateDataModelItems(this.unitMap, this.ioNode, unit.Properties, this.commitAddress);

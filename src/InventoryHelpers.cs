@@ -20,7 +20,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                 // racks 1 and 3 give 4.
                 uint rackNumber = Next(builder, position => position.Rack);
                 SmartHilId rackId = new SmartHilId(1u, rackNumber, 0u, 0u, 0u, 0u, "Rack") { RackId = rackName };
-                rack = builder.CreateRack(rackName, rackId, (INode)null);
+                rack = builder.CreateRack(rackName, rackId, null);
             }
             return (SmartHilId)rack.ModulePosition;
         }

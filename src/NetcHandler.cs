@@ -62,7 +62,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
         {
             // Without a parent router the layer defaults to 1, and the rack and unit ids stay
             // empty.
-            layer = (uint) (router != null ? router.ModulePosition.Layer : 1u);
+            layer = router != null ? router.ModulePosition.Layer : 1u;
             rackname = string.Empty;
             unitId = string.Empty;
             if (router != null)

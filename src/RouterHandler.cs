@@ -87,10 +87,9 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                            "CON") { RackId = rackName, UnitId = unitName });
 
             // The parent's layer becomes the router's Router index; with no parent it is 0.
-            uint parentLayer = (uint)(parent == null ? 0 : parent.ModulePosition.Layer);
+            uint parentLayer = parent == null ? 0 : parent.ModulePosition.Layer;
 
-            var router = new[] { CreateRouter(ioNode, builder, createdTopoArea.Rack, createdTopoArea.Layer, unitName, parentLayer) };
-            return router;
+            return new[] { CreateRouter(ioNode, builder, createdTopoArea.Rack, createdTopoArea.Layer, unitName, parentLayer) };
         }
 
         private static IHardwareObject CreateRouter(XElement ioNode, ITopologyBuilder builder, uint rack, uint layer, string unitName, uint routerLayer)
