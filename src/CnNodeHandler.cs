@@ -44,7 +44,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                             };
 
             // Assigned here before InitMaps, which passes the DS number to the CN map.
-            this.unitDsNumber = 3;
+            this.unitDsNumber = RtpcUnit;
             this.DsNumber = 2502;
             this.InitMaps();
 

@@ -28,7 +28,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
                                                                          { "DS2703", 4 }
                                                                      };
 
-        private uint unitDsNumber = 1;
+        private uint unitDsNumber = DSNUMBER_FOR_IO_UNIT;
 
         public IEnumerable<IHardwareObject> CreateObject(ITopologyBuilder builder, XmlReader reader, IHardwareObject parent)
         {
@@ -103,7 +103,7 @@ namespace torneTec.HostCoreServer.HWSystem.Hil.Inventory
             IInventoryMap routerMap = InventoryCore.CreateChannelMap("IocNetRouter", dsNumber.ToString());
             var rackid = GetRackName(ioNode);
 
-            var position = new SmartHilId(1, rack, layer, 1, 1, dsNumber, "IocNetRouter")
+            var position = new SmartHilId(1, rack, layer, 1, Slot, dsNumber, "IocNetRouter")
             {
                 UnitId = unitName,
                 RackId = GetRackName(ioNode),
